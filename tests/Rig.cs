@@ -33,7 +33,7 @@ namespace 温湿度测试.Tests
             DevicePort = name + "B";
             socat = Process.Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + DevicePort);
             Assert.True(WaitFor(() => File.Exists(Port) && File.Exists(DevicePort)), "socat made no pair");
-            devPort = new SerialPort(DevicePort, 9600) { ReadTimeout = 3000 };
+            devPort = new SerialPort(DevicePort, 9600) { ReadTimeout = 300 };
             devPort.Open();
             Dev = new Device(addr, model);
             if (device)
@@ -130,21 +130,29 @@ namespace 温湿度测试.Tests
             Form box = null;
             Assert.True(WaitFor(() => (box = OpenForms().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null), "no message");
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-            box.Invoke(new Action(box.Controls.OfType<Button>().First().PerformClick));
-            //Mono's drawing is not safe from two threads at once: let the box go before the next step.
-            WaitFor(() => !OpenForms().Contains(box));
-            Thread.Sleep(100);
+            //Mono's drawing is not safe from two threads at once: the UI thread waits while the box goes.
+            ui.Invoke(new Action(() =>
+            {
+                box.Invoke(new Action(box.Controls.OfType<Button>().First().PerformClick));
+                WaitFor(() => !OpenForms().Contains(box));
+                Thread.Sleep(100);
+            }));
             return text;
         }
 
         //With device: false, the test stands in the device's place on the line.
+        //The next 8 bytes the program sends; fewer when nothing more comes within 0.3 s.
         public byte[] Request()
         {
             byte[] buf = new byte[8];
-            for (int n = 0; n < 8; )
+            try
             {
-                n += devPort.Read(buf, n, 8 - n);
+                for (int n = 0; n < 8; )
+                {
+                    n += devPort.Read(buf, n, 8 - n);
+                }
             }
+            catch (TimeoutException) { }
             return buf;
         }
 

@@ -48,12 +48,17 @@ namespace 温湿度测试.Tests
             {
                 rig.OpenDialog();
                 Rig.Click(rig.Dlg, "btn_ReadDevConf");
-                rig.Reply(rig.Dev.Answer(rig.Request(), 8));
-                rig.Reply(rig.Dev.Answer(rig.Request(), 8));
-                Assert.True(Rig.WaitFor(() => Rig.On(rig.Dlg, () => Rig.Get<GroupBox>(rig.Dlg, "gB2").Enabled)));
+                //as the device until the configuration is read (the dialog may ask again)
+                Assert.True(Rig.WaitFor(() =>
+                {
+                    byte[] answer = rig.Dev.Answer(rig.Request(), 8);
+                    if (answer != null) rig.Reply(answer);
+                    return Rig.On(rig.Dlg, () => Rig.Get<GroupBox>(rig.Dlg, "gB2").Enabled);
+                }));
 
                 Rig.Click(rig.Dlg, "btn_setTemH");
-                byte[] echo = rig.Request();
+                byte[] echo = null;
+                Assert.True(Rig.WaitFor(() => (echo = rig.Request())[1] == 0x06));
                 echo[5]++;
                 ushort crc = FormMain.CountCRC16(echo, 6);
                 echo[6] = (byte)(crc % 256);
