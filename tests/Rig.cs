@@ -46,6 +46,7 @@ namespace 温湿度测试.Tests
         //One UI thread with a message loop for all the runs: FormMain is shown on it, its dialog runs modal on it.
         static Control StartUi()
         {
+            Control.CheckForIllegalCrossThreadCalls = true;     //a control touched from another thread throws, as under a debugger
             Control c = null;
             ManualResetEvent ready = new ManualResetEvent(false);
             Thread t = new Thread(() => { c = new Control(); IntPtr h = c.Handle; ready.Set(); Application.Run(); });
@@ -130,13 +131,8 @@ namespace 温湿度测试.Tests
             Form box = null;
             Assert.True(WaitFor(() => (box = OpenForms().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null), "no message");
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-            //Mono's drawing is not safe from two threads at once: the UI thread waits while the box goes.
-            ui.Invoke(new Action(() =>
-            {
-                box.Invoke(new Action(box.Controls.OfType<Button>().First().PerformClick));
-                WaitFor(() => !OpenForms().Contains(box));
-                Thread.Sleep(100);
-            }));
+            box.Invoke(new Action(box.Controls.OfType<Button>().First().PerformClick));
+            Assert.True(WaitFor(() => !OpenForms().Contains(box)), "message not closed");
             return text;
         }
 

@@ -37,9 +37,9 @@ namespace 温湿度测试
         {
             while (true) 
             {
-                ReadDevConf();  //读取设备配置
-                RecvProcess();
-                CmdTimeOutShow();
+                this.Invoke(new MethodInvoker(ReadDevConf));  //读取设备配置
+                this.Invoke(new MethodInvoker(RecvProcess));
+                this.Invoke(new MethodInvoker(CmdTimeOutShow));
                 System.Threading.Thread.Sleep(10);
             }
         }
@@ -146,13 +146,13 @@ namespace 温湿度测试
                 cB_ChangeBaud.SelectedIndex = recv[6];
             }
 
-            short temp = (short)((recv[9] * 256 + recv[10]) / 10);
+            short temp = (short)((short)(recv[9] * 256 + recv[10]) / 10);
             nuDn_TemH.Value = temp;
-            temp = (short)((recv[11] * 256 + recv[12]) / 10);
+            temp = (short)((short)(recv[11] * 256 + recv[12]) / 10);
             nuDn_TemL.Value = temp;
-            temp = (short)((recv[13] * 256 + recv[14]) / 10);
+            temp = (short)((short)(recv[13] * 256 + recv[14]) / 10);
             nuDn_HumH.Value = temp;
-            temp = (short)((recv[15] * 256 + recv[16]) / 10);
+            temp = (short)((short)(recv[15] * 256 + recv[16]) / 10);
             nuDn_HumL.Value = temp;
 
             temp = (short)(recv[23] * 256 + recv[24]);
