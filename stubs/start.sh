@@ -15,4 +15,4 @@ export LD_PRELOAD=$PWD/stubs/ptyshim.so
 mono stubs/THDevice/bin/Debug/net48/THDevice.exe /tmp/ttyTH1 "$@" &
 device_pid=$!
 echo "温湿度测试: type /tmp/ttyTH0 as the serial port"
-mono "src/C________-V1.0/_____/bin/Debug/net48/温湿度测试.exe"
+mono "src/温湿度测试/bin/Debug/net48/温湿度测试.exe"
