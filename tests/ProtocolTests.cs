@@ -3,7 +3,7 @@ using Xunit;
 
 namespace 温湿度测试.Tests
 {
-    public class RuleTests
+    public class ProtocolTests
     {
         [Fact]
         public void Crc16OfAKnownFrame()

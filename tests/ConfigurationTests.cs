@@ -6,9 +6,9 @@ using Xunit;
 
 namespace 温湿度测试.Tests
 {
-    public class JobTests
+    public class ConfigurationTests
     {
-        //Job 1: a port that can't be opened is said; the typed port opens and 参数设置 shows the dialog.
+        //A port that can't be opened is said; the typed port opens and 参数设置 shows the dialog.
         [Fact]
         public void StartOpensThePortAndTheDialog()
         {
@@ -24,7 +24,7 @@ namespace 温湿度测试.Tests
             }
         }
 
-        //Job 2: model, address, baud, limits and corrections come from the device's registers.
+        //Model, address, baud, limits and corrections come from the device's registers.
         [Fact]
         public void ReadFillsTheDialog()
         {
@@ -53,7 +53,7 @@ namespace 温湿度测试.Tests
             Assert.Equal(expected, rig.Dev.Regs[reg]);
         }
 
-        //Job 3: baud index and address reach registers 1 and 0; the device then answers at the new address.
+        //Baud index and address reach registers 1 and 0; the device then answers at the new address.
         [Fact]
         public void CommunicationParametersAreWritten()
         {
@@ -72,7 +72,7 @@ namespace 温湿度测试.Tests
             }
         }
 
-        //Job 4: temperature upper, lower and a negative correction, as x10 values.
+        //Temperature upper, lower and a negative correction, as x10 values.
         [Fact]
         public void TemperatureParametersAreWritten()
         {
@@ -86,7 +86,7 @@ namespace 温湿度测试.Tests
             }
         }
 
-        //Job 5: humidity upper, lower and correction, as x10 values.
+        //Humidity upper, lower and correction, as x10 values.
         [Fact]
         public void HumidityParametersAreWritten()
         {
